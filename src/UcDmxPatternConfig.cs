@@ -1,0 +1,6 @@
+namespace Zenvatix.App.UcDmx200.Model
+{
+	public class UcDmxPatternConfig
+	{
+	}
+}

@@ -16,8 +16,7 @@ static class PatternConfigFile
 		try
 		{
 			var xs = new XmlSerializer(typeof(UcDmxPatternConfig));
-			var obj = xs.Deserialize(fs);
-			return obj as UcDmxPatternConfig;
+			return xs.Deserialize(fs) as UcDmxPatternConfig;
 		}
 		finally
 		{
